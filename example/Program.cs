@@ -8,10 +8,9 @@ public static class Program {
     public static void Main() {
         Console.WriteLine($"{GeneratedBuildInfo.productName} {GeneratedBuildInfo.bundleVersion}");
         var store = GeneratedBuildInfo.iapStore;
-        if (!store.isSome) Console.WriteLine("purchase store: none");
-        else if (store.value is GooglePlayStore googlePlay)
+        if (store.isSome && store.value is GooglePlayStore googlePlay)
             Console.WriteLine($"purchase store: Google Play, licence key {googlePlay.licenseKey}");
-        else Console.WriteLine($"purchase store: {store.value.GetType().Name}");
+        else Console.WriteLine("purchase store: none");
 
         Console.WriteLine("add-ons:");
         foreach (var field in typeof(AppPartCodeGenerated).GetFields()) {
